@@ -25,8 +25,8 @@ public class StartMenuScript : MonoBehaviour {
     }
     void Start()
     {
-        // Returns 0 when no volume was saved, so the first run starts muted.
-        volume = PlayerPrefs.GetFloat("Volume");
+        // Full volume when no volume was saved.
+        volume = PlayerPrefs.GetFloat("Volume", 1f);
         AudioListener.volume = volume;
         saver = GameObject.FindGameObjectWithTag("SaveController").GetComponent<SaveController>();
     }
