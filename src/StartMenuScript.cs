@@ -64,18 +64,18 @@ public class StartMenuScript : MonoBehaviour {
 
 
     /// <summary>
-    /// Reads the shared scene field when the coroutine runs; a second start button pressed before
-    /// the five seconds pass changes which scene both loads open.
+    /// Keeps the scene chosen at the press, so a second start button does not change it.
     /// </summary>
     IEnumerator ChangeLevel()
     {
+        int target = scene;
         FaderScript fader = GameObject.Find("Fader").GetComponent<FaderScript>();
         fader.BeginFade(1);
 
         // The wait gives the fade time to run before the scene is replaced.
         yield return new WaitForSeconds(5f);
 
-        SceneManager.LoadScene(scene);
+        SceneManager.LoadScene(target);
     }
 
 
